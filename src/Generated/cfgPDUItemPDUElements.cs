@@ -1,0 +1,22 @@
+namespace IXVEVO.XMLSchemaObjects.CSI {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class cfgPDUItemPDUElements {
+        
+        private cfgInstallablePDUElements cfgInstallablePDUElementsField;
+        
+        public cfgInstallablePDUElements cfgInstallablePDUElements {
+            get {
+                return this.cfgInstallablePDUElementsField;
+            }
+            set {
+                this.cfgInstallablePDUElementsField = value;
+            }
+        }
+    }
+}
